@@ -110,7 +110,7 @@ namespace i_pi
                 }
                 else if (value == "200")
                 {
-                    // myLocalIP is only read here, so Alt+L copies whatever that field holds
+                    // myLocalIP is set by GetIPAddress, so Alt+L copies the last address found
                     // rather than the label text used by the copy button.
                     Clipboard.SetText(myLocalIP);
                     NotifyIcon1.ShowBalloonTip(1500, "Local IP is copied", "Your Local IP address is copied to clipboard.", ToolTipIcon.None);
@@ -184,8 +184,10 @@ namespace i_pi
             try
             {
                 // Minimizing, whether by the title bar or by Button2, hides the form from the
-                // taskbar and leaves only the tray icon to restore it.
-                if (WindowState == FormWindowState.Minimized)
+                // taskbar and leaves only the tray icon to restore it. While that icon shows, the
+                // form is on its way back from the tray (Show runs while it is still minimized),
+                // so it is not hidden again.
+                if (WindowState == FormWindowState.Minimized && !NotifyIcon1.Visible)
                 {
                     WindowState = FormWindowState.Minimized;
                     NotifyIcon1.Visible = true;
@@ -224,7 +226,7 @@ namespace i_pi
 
         /// <summary>
         /// Runs every 60000 ms (one minute) once the timer is enabled; the timer is created
-        /// disabled and nothing in this file starts it.
+        /// disabled and the Settings dialog's CheckBox1 starts it.
         /// </summary>
         private void AutoRefresh_Tick(object sender, EventArgs e)
         {
@@ -345,6 +347,22 @@ namespace i_pi
         private void Panel1_Paint(object sender, PaintEventArgs e)
         {
 
+        }
+
+        private void GetIPAddress()
+        {
+            // The first IPv4 address of this computer's host name; none throws, so the callers
+            // show "Error, try again.".
+            foreach (IPAddress address in Dns.GetHostEntry(Dns.GetHostName()).AddressList)
+            {
+                if (address.AddressFamily == System.Net.Sockets.AddressFamily.InterNetwork)
+                {
+                    myLocalIP = address.ToString();
+                    TextLocalIP.Text = myLocalIP;
+                    return;
+                }
+            }
+            throw new InvalidOperationException("This computer has no IPv4 address.");
         }
     }
 }

@@ -22,5 +22,14 @@ namespace i_pi.My {
             // instances are still alive.
             this.ShutdownStyle = global::Microsoft.VisualBasic.ApplicationServices.ShutdownMode.AfterMainFormCloses;
         }
+        
+        [global::System.STAThread()]
+        internal static void Main(string[] Args) {
+            MyProject.Application.Run(Args);
+        }
+        
+        protected override void OnCreateMainForm() {
+            this.MainForm = MyProject.Forms.MainForm;
+        }
     }
 }

@@ -1,0 +1,43 @@
+namespace i_pi.My {
+    
+    
+    /// <summary>
+    ///   The program's user-scoped settings (My.Settings), kept between runs by the settings provider.
+    /// </summary>
+    internal sealed class MySettings : global::System.Configuration.ApplicationSettingsBase {
+        
+        private static MySettings defaultInstance = ((MySettings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new MySettings())));
+        
+        public static MySettings Default {
+            get { return defaultInstance; }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public string Update1Min {
+            get { return ((string)(this["Update1Min"])); }
+            set { this["Update1Min"] = value; }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public string SWindows {
+            get { return ((string)(this["SWindows"])); }
+            set { this["SWindows"] = value; }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public string TopMost {
+            get { return ((string)(this["TopMost"])); }
+            set { this["TopMost"] = value; }
+        }
+    }
+    
+    internal static class MySettingsProperty {
+        
+        internal static MySettings Settings {
+            get { return MySettings.Default; }
+        }
+    }
+}
