@@ -12,8 +12,8 @@ namespace i_pi
 		[DebuggerNonUserCode()]
 		public MainForm()
 		{
-			Load += new System.EventHandler(this.Form1_Load);
-			FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form1_FormClosing);
+			Load += new System.EventHandler(this.MainForm_Load);
+			FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.MainForm_FormClosing);
             Resize += MainForm_Resize;
 			//This call is required by the Windows Form Designer.
 			InitializeComponent();

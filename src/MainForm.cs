@@ -20,7 +20,7 @@ namespace i_pi
 		public const int MOD_ALT = 0x1;
 		public const int WM_HOTKEY = 0x312;
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void MainForm_Load(object sender, EventArgs e)
         {
             // The Settings dialog checkboxes are loaded from saved settings before they are read,
             // so CheckBox3 reflects the stored TopMost value at startup.
@@ -86,7 +86,7 @@ namespace i_pi
             NotifyIcon1.Visible = false;
         }
 
-        private void Form1_FormClosing(object sender, FormClosingEventArgs e)
+        private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Both ids are released before the handle goes away, so the combinations become free
             // for other programs.

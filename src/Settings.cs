@@ -8,7 +8,7 @@ namespace i_pi
 	{
 
         // Each change applies at once and is saved at once: the Exit buttons end the process
-        // through EndApp, so nothing would save it later. Form1_Load sets the boxes from the
+        // through EndApp, so nothing would save it later. MainForm_Load sets the boxes from the
         // saved settings, which applies them at start.
         private void CheckBox1_CheckedChanged(object sender, EventArgs e)
         {
