@@ -645,14 +645,14 @@ namespace i_pi
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
 				if (_LocalDownload != null) {
-					_LocalDownload.Click -= Button1_Click;
+					_LocalDownload.Click -= LocalDownload_Click;
 					_LocalDownload.MouseLeave -= LocalDownload_MouseLeave;
 					_LocalDownload.MouseHover -= LocalDownload_MouseHover;
 					_LocalDownload.MouseDown -= LocalDownload_MouseDown;
 				}
 				_LocalDownload = value;
 				if (_LocalDownload != null) {
-					_LocalDownload.Click += Button1_Click;
+					_LocalDownload.Click += LocalDownload_Click;
 					_LocalDownload.MouseLeave += LocalDownload_MouseLeave;
 					_LocalDownload.MouseHover += LocalDownload_MouseHover;
 					_LocalDownload.MouseDown += LocalDownload_MouseDown;
@@ -665,14 +665,14 @@ namespace i_pi
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
 				if (_LocalReload != null) {
-					_LocalReload.Click -= Button2_Click;
+					_LocalReload.Click -= LocalReload_Click;
 					_LocalReload.MouseLeave -= LocalReload_MouseLeave;
 					_LocalReload.MouseHover -= LocalReload_MouseHover;
 					_LocalReload.MouseDown -= LocalReload_MouseDown;
 				}
 				_LocalReload = value;
 				if (_LocalReload != null) {
-					_LocalReload.Click += Button2_Click;
+					_LocalReload.Click += LocalReload_Click;
 					_LocalReload.MouseLeave += LocalReload_MouseLeave;
 					_LocalReload.MouseHover += LocalReload_MouseHover;
 					_LocalReload.MouseDown += LocalReload_MouseDown;
@@ -873,11 +873,11 @@ namespace i_pi
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
 				if (_Button1 != null) {
-					_Button1.Click -= Button1_Click_1;
+					_Button1.Click -= Button1_Click;
 				}
 				_Button1 = value;
 				if (_Button1 != null) {
-					_Button1.Click += Button1_Click_1;
+					_Button1.Click += Button1_Click;
 				}
 			}
 		}
@@ -887,11 +887,11 @@ namespace i_pi
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
 				if (_Button2 != null) {
-					_Button2.Click -= Button2_Click_1;
+					_Button2.Click -= Button2_Click;
 				}
 				_Button2 = value;
 				if (_Button2 != null) {
-					_Button2.Click += Button2_Click_1;
+					_Button2.Click += Button2_Click;
 				}
 			}
 		}

@@ -146,12 +146,12 @@ namespace i_pi
             Clipboard.SetText(TextIP.Text);
         }
 
-        private void Button1_Click(object sender, EventArgs e)
+        private void LocalDownload_Click(object sender, EventArgs e)
         {
             Clipboard.SetText(TextLocalIP.Text);
         }
 
-        private void Button2_Click(object sender, EventArgs e)
+        private void LocalReload_Click(object sender, EventArgs e)
         {
             try
             {
@@ -334,12 +334,12 @@ namespace i_pi
             NotifyIcon1.Visible = false;
         }
 
-        private void Button1_Click_1(object sender, EventArgs e)
+        private void Button1_Click(object sender, EventArgs e)
         {
             Microsoft.VisualBasic.CompilerServices.ProjectData.EndApp();
         }
 
-        private void Button2_Click_1(object sender, EventArgs e)
+        private void Button2_Click(object sender, EventArgs e)
         {
             WindowState = FormWindowState.Minimized;
         }
