@@ -101,8 +101,7 @@ namespace i_pi
             // "200" must stay in step with the registration ids.
             if (m.Msg == WM_HOTKEY)
             {
-                IntPtr identifier = m.WParam;
-                string value = identifier.ToString();
+                string value = m.WParam.ToString();
                 if (value == "100")
                 {
                     Clipboard.SetText(TextIP.Text);
