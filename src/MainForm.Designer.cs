@@ -429,7 +429,7 @@ namespace i_pi
             this.ContextMenuStrip2.BackColor = System.Drawing.Color.DimGray;
             this.ContextMenuStrip2.BackgroundImage = ((System.Drawing.Image)resources.GetObject("ContextMenuStrip2.BackgroundImage"));
             this.ContextMenuStrip2.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.ToolStripMenuItem2, this.ToolStripSeparator1, this.ToolStripMenuItem6, this.ToolStripMenuItem4, this.ExitToolStripMenuItem1 });
-            this.ContextMenuStrip2.Name = "ContextMenuStrip1";
+            this.ContextMenuStrip2.Name = "ContextMenuStrip2";
             this.ContextMenuStrip2.OwnerItem = this.ToolStripSplitButton1;
             this.ContextMenuStrip2.RenderMode = System.Windows.Forms.ToolStripRenderMode.System;
             this.ContextMenuStrip2.ShowImageMargin = false;
