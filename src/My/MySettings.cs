@@ -32,6 +32,15 @@ namespace i_pi.My {
             get { return ((string)(this["TopMost"])); }
             set { this["TopMost"] = value; }
         }
+        
+        // Mono's settings provider writes a value that was never set as empty, which reads back
+        // as "" and not as its default, so each value is set again before it is saved.
+        protected override void OnSettingsSaving(object sender, global::System.ComponentModel.CancelEventArgs e) {
+            foreach (global::System.Configuration.SettingsPropertyValue value in this.PropertyValues) {
+                value.PropertyValue = value.PropertyValue;
+            }
+            base.OnSettingsSaving(sender, e);
+        }
     }
     
     internal static class MySettingsProperty {
